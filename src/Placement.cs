@@ -56,6 +56,60 @@ internal sealed partial class Placement
 
     #region Functions
 
+    /// <summary>
+    /// Leaves every value not set and counts the new instance.
+    /// </summary>
+    private void Initialize()
+    {
+        this.x = -1;
+        this.y = -1;
+        this.width = -1;
+        this.height = -1;
+        this.depth = -1;
+        this.layer = -1;
+        this.order = -1;
+        this.group = -1;
+        this.row = -1;
+        this.column = -1;
+        InstanceCount++;
+    }
+
+    private void Initialize(int x, int y, int width, int height)
+    {
+        Initialize();
+        this.x = x;
+        this.y = y;
+        this.width = width;
+        this.height = height;
+    }
+
+    private void Initialize(int x, int y, int width, int height, int depth)
+    {
+        Initialize(x, y, width, height);
+        this.depth = depth;
+    }
+
+    /// <summary>
+    /// Sets the given values; flag is taken and not stored.
+    /// </summary>
+    private void Initialize(int x, int y, int width, bool flag, int height, int layer)
+    {
+        Initialize(x, y, width, height);
+        this.layer = layer;
+    }
+
+    private void Initialize(int x, int y, int width, bool flag, int height, int layer, int order)
+    {
+        Initialize(x, y, width, flag, height, layer);
+        this.order = order;
+    }
+
+    private void Initialize(int x, int y, int width, int height, bool flag, int layer, int order, int group)
+    {
+        Initialize(x, y, width, flag, height, layer, order);
+        this.group = group;
+    }
+
     public int GetX()
     {
         return this.x;

@@ -1,3 +1,5 @@
+using Node = NodeBase;
+
 /// <summary>
 /// Node of a tree with its owner, parent, children and items.
 /// </summary>
