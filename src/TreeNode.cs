@@ -1,9 +1,7 @@
-using Node = NodeBase;
-
 /// <summary>
 /// Node of a tree with its owner, parent, children and items.
 /// </summary>
-internal sealed class TreeNode : NodeBase
+internal sealed class TreeNode : Node
 {
     #region Variables
 

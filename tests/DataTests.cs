@@ -1,5 +1,4 @@
 using Xunit;
-using Node = NodeBase;
 
 public class DataTests
 {

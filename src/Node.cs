@@ -7,9 +7,9 @@ internal enum NodeKind
 }
 
 /// <summary>
-/// Base of every node; TreeNode's files name it Node too.
+/// Base of every node.
 /// </summary>
-internal abstract class NodeBase
+internal abstract class Node
 {
     public abstract NodeKind GetKind();
 }
