@@ -226,7 +226,7 @@ public sealed partial class ConfigForm : System.Windows.Forms.Form
         this.Controls.Add(this.tableLayoutPanelButtons);
         this.Controls.Add(this.tableLayoutPanelTop);
         this.Name = "ConfigForm";
-        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnLogScaleEditForm_Closed);
+        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnConfigForm_Closed);
         ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCount)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.dataGridViewApproxLabels)).EndInit();
         this.ResumeLayout(false);
@@ -244,7 +244,7 @@ public sealed partial class ConfigForm : System.Windows.Forms.Form
     /// <param name="e">Information about an event</param>
     private void OnButtonOK_Click(object sender, System.EventArgs e)
     {
-        this.OnButtonClick();
+        this.OnOKButtonClick();
     }
 
     /// <summary>
@@ -303,7 +303,7 @@ public sealed partial class ConfigForm : System.Windows.Forms.Form
     /// </summary>
     /// <param name="sender">Object of caller</param>
     /// <param name="e">Information about an event</param>
-    private void OnLogScaleEditForm_Closed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+    private void OnConfigForm_Closed(object sender, System.Windows.Forms.FormClosedEventArgs e)
     {
     }
 

@@ -72,7 +72,7 @@ public sealed partial class ConfigForm
     /// <summary>
     /// Accepts the labels and closes the dialog.
     /// </summary>
-    private void OnButtonClick()
+    private void OnOKButtonClick()
     {
         this.DialogResult = DialogResult.OK;
         this.Close();
