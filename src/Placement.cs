@@ -39,12 +39,12 @@ internal sealed partial class Placement
 
     public Placement(int x, int y, int width, int height, bool flag, int layer)
     {
-        Initialize(x, y, width, flag, height, layer);
+        Initialize(x, y, width, height, flag, layer);
     }
 
     public Placement(int x, int y, int width, int height, bool flag, int layer, int order)
     {
-        Initialize(x, y, width, flag, height, layer, order);
+        Initialize(x, y, width, height, flag, layer, order);
     }
 
     public Placement(int x, int y, int width, int height, bool flag, int layer, int order, int group)
@@ -92,21 +92,21 @@ internal sealed partial class Placement
     /// <summary>
     /// Sets the given values; flag is taken and not stored.
     /// </summary>
-    private void Initialize(int x, int y, int width, bool flag, int height, int layer)
+    private void Initialize(int x, int y, int width, int height, bool flag, int layer)
     {
         Initialize(x, y, width, height);
         this.layer = layer;
     }
 
-    private void Initialize(int x, int y, int width, bool flag, int height, int layer, int order)
+    private void Initialize(int x, int y, int width, int height, bool flag, int layer, int order)
     {
-        Initialize(x, y, width, flag, height, layer);
+        Initialize(x, y, width, height, flag, layer);
         this.order = order;
     }
 
     private void Initialize(int x, int y, int width, int height, bool flag, int layer, int order, int group)
     {
-        Initialize(x, y, width, flag, height, layer, order);
+        Initialize(x, y, width, height, flag, layer, order);
         this.group = group;
     }
 
